@@ -21,8 +21,7 @@ namespace DRAVEVIO.Robotics.Processes.Gap
 
         private PartHandlerDialog CreateMenuControl(TaskLink t)
         {
-            PartHandlerDialog pd = new PartHandlerDialog(TpsSite, t.TaskName, true);
-            return pd;
+            return new PartHandlerDialog(TpsSite, t.TaskName, true);
         }
 
 
